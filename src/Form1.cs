@@ -51,6 +51,14 @@ namespace MLP_Soundboard_1_5
             InitializeComponent();
         }
 
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            Bass.BASS_Init(-1, 44100, BASSInit.BASS_DEVICE_DEFAULT, this.Handle);
+            LoadOptions();
+            CreateButtonOnStartUp();
+            LoadFavourites();
+        }
+
         /// <summary>
         /// 15 and 83 are the frame and the menu, status and track bar bands. With the filter pane
         /// open, 280 is left on the right for it.
@@ -329,7 +337,8 @@ namespace MLP_Soundboard_1_5
             string [] dirs = Directory.GetDirectories(StartUpPath + "\\MyLittlePony_Soundfiles\\");
             foreach (string d in dirs)
             {
-                string[] files = Directory.GetFiles(d);
+                // Under Mono the paths come with '/', and the names below are cut at '\\'.
+                string[] files = Directory.GetFiles(d).Select(f => f.Replace('/', '\\')).ToArray();
                 
                 foreach (string t in files)
                 {
@@ -952,7 +961,7 @@ namespace MLP_Soundboard_1_5
         {
             int l = 0;
             openFileDialog1.ShowDialog();
-            string[] pfads = openFileDialog1.FileNames;
+            string[] pfads = openFileDialog1.FileNames.Select(f => f.Replace('/', '\\')).ToArray();
             int length = pfads.Length;
             int i = 1;
             foreach (string pfad in pfads)
@@ -961,7 +970,7 @@ namespace MLP_Soundboard_1_5
 
                 string[] val = pfads[l].Split('\\');
                 string name = val.Last();
-                string[] files = Directory.GetFiles(Application.StartupPath + "\\MyLittlePony_Soundfiles\\Custom\\");
+                string[] files = Directory.GetFiles(Application.StartupPath + "\\MyLittlePony_Soundfiles\\Custom\\").Select(f => f.Replace('/', '\\')).ToArray();
                 string pfad2 = Application.StartupPath + "\\MyLittlePony_Soundfiles\\Custom\\" + name;
 
                 foreach (string f in files)
