@@ -603,7 +603,7 @@ namespace MLP_Soundboard_1_5
             this.toolStripMenuItem5.Name = "toolStripMenuItem5";
             this.toolStripMenuItem5.Size = new System.Drawing.Size(149, 22);
             this.toolStripMenuItem5.Text = "Add Soundfile";
-            this.toolStripMenuItem5.Click += new System.EventHandler(this.toolStripMenuItem5_Click);
+            this.toolStripMenuItem5.Click += new System.EventHandler(this.addSoundfileToolStripMenuItem_Click);
             // 
             // optionsToolStripMenuItem
             // 

@@ -434,6 +434,7 @@ namespace MLP_Soundboard_1_5
 
                         else if (d.Contains("Favourites"))
                         {
+                            btn.Name = "\\Favourites\\" + t.Split('\\').Last();
                             btn.ContextMenuStrip = contextMenuStrip2;
                             fav_panel.Controls.Add(btn);
 
@@ -634,11 +635,8 @@ namespace MLP_Soundboard_1_5
 
         private void playToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // This passes the bare Name and the panel name, not full paths as Button_Click builds.
-            string path = contextMenuStrip1.SourceControl.Name.ToString();
-            string path2 = contextMenuStrip1.SourceControl.Parent.Name.ToString();
-
-            PlaySoundfile(path, path2);
+            // Plays the clip the menu was opened on, as a click on its button does.
+            Button_Click(contextMenuStrip1.SourceControl, e);
         }
 
         private void stopToolStripMenuItem_Click(object sender, EventArgs e)
@@ -676,9 +674,9 @@ namespace MLP_Soundboard_1_5
             stream1 = 0;
             stream2 = 0;
 
-            string name_mp3 = contextMenuStrip1.SourceControl.Name;
-            // For custom buttons Name is the bare file name, as set when the file was added, so it
-            // is joined straight onto the Custom folder.
+            // Name is the bare file name when the file was added in this run, and \Custom\ and
+            // the file name after a restart. Only the file name is joined to the Custom folder.
+            string name_mp3 = contextMenuStrip1.SourceControl.Name.Split('\\').Last();
             File.Delete(Application.StartupPath + "\\MyLittlePony_Soundfiles\\Custom\\" + name_mp3);
             File.Delete(Application.StartupPath + "\\Skype_Soundfiles\\Custom\\" + name_mp3.Replace(".mp3", ".wav"));
             custom_panel.Controls.RemoveByKey(contextMenuStrip1.SourceControl.Name);
@@ -787,10 +785,9 @@ namespace MLP_Soundboard_1_5
 
         private void playToolStripMenuItem_Click_Fav(object sender, EventArgs e)
         {
-            // sender here is the menu item, not a button, so the cast expects a Button and a menu
-            // click does not satisfy it.
-            string path = StartUpPath + "\\MyLittlePony_Soundfiles" + (((Button)sender).Name).ToString();
-            string path2 = StartUpPath + "\\Skype_Soundfiles" + (((Button)sender).Name).ToString().Replace(".mp3", ".wav");
+            // sender is the menu item. The favourite is the button the menu was opened on.
+            string path = StartUpPath + "\\MyLittlePony_Soundfiles" + (((Button)contextMenuStrip2.SourceControl).Name).ToString();
+            string path2 = StartUpPath + "\\Skype_Soundfiles" + (((Button)contextMenuStrip2.SourceControl).Name).ToString().Replace(".mp3", ".wav");
             PlaySoundfile(path, path2);
         }
 
@@ -954,8 +951,8 @@ namespace MLP_Soundboard_1_5
         }
 
         /// <summary>
-        /// This handler is not wired in the designer file. toolStripMenuItem5_Click is the one the
-        /// Add Soundfile item uses.
+        /// File > Add Soundfile. Copies each file into Custom and writes its 16 kHz mono WAV copy
+        /// for the call into Skype_Soundfiles.
         /// </summary>
         private void addSoundfileToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -1350,13 +1347,12 @@ namespace MLP_Soundboard_1_5
         }
 
         /// <summary>
-        /// reset_clicked is set but never read in this file. zaehler is zeroed before the unchecks,
-        /// so each queued Filter2 pass decrements it from zero.
+        /// reset_clicked is set but never read in this file. Each uncheck queues a Filter2 pass,
+        /// which lowers zaehler.
         /// </summary>
         private void reset_Click(object sender, EventArgs e)
         {
             reset_clicked = true;
-            zaehler = 0;
             foreach (CheckBox cbx in flowLayoutPanel4.Controls)
             {
                 if (cbx.Checked == true)
