@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
@@ -25,6 +26,8 @@ namespace MLP_Soundboard_1_5.Tests
         protected static readonly string Calls = Root + "\\Skype_Soundfiles\\";
         protected static readonly string Data = Root + "\\data\\";
         protected readonly StringWriter output = new StringWriter();
+        protected readonly List<string> messages = new List<string>();
+        readonly System.Windows.Forms.Timer messageBoxes = new System.Windows.Forms.Timer { Interval = 100 };
         protected Form1 form;
 
         protected FormTest()
@@ -41,6 +44,30 @@ namespace MLP_Soundboard_1_5.Tests
                 }
             }
             Console.SetOut(output);
+
+            // A message box would wait for a click: it is noted and closed, so that a test fails
+            // on it instead of hanging.
+            messageBoxes.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    messages.Add(box.Text);
+                    box.Close();
+                }
+            };
+            messageBoxes.Start();
+        }
+
+        /// <summary>
+        /// Two MP3 clips in Misc, tagged "alpha, beta" and "Episode 1", and "gamma" and
+        /// "Episode 2".
+        /// </summary>
+        protected static void AddTaggedClips()
+        {
+            foreach (string file in Directory.GetFiles(Data, "#misc_tagged_*.mp3"))
+            {
+                File.Copy(file, Sounds + "Misc\\" + Path.GetFileName(file));
+            }
         }
 
         /// <summary>
@@ -69,6 +96,7 @@ namespace MLP_Soundboard_1_5.Tests
 
         public void Dispose()
         {
+            messageBoxes.Dispose();
             Close();
             foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
             {
