@@ -88,8 +88,11 @@ namespace MLP_Soundboard_1_5.Tests
             {
                 // The key hook stays registered otherwise, and would answer for a closed form.
                 Field<Component>(form, "globalEventProvider1").Dispose();
-                form.Close();
-                form.Dispose();
+                if (!form.IsDisposed)
+                {
+                    form.Close();
+                    form.Dispose();
+                }
                 form = null;
             }
         }
