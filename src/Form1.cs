@@ -785,10 +785,9 @@ namespace MLP_Soundboard_1_5
 
         private void playToolStripMenuItem_Click_Fav(object sender, EventArgs e)
         {
-            // sender is the menu item. The favourite is the button the menu was opened on.
-            string path = StartUpPath + "\\MyLittlePony_Soundfiles" + (((Button)contextMenuStrip2.SourceControl).Name).ToString();
-            string path2 = StartUpPath + "\\Skype_Soundfiles" + (((Button)contextMenuStrip2.SourceControl).Name).ToString().Replace(".mp3", ".wav");
-            PlaySoundfile(path, path2);
+            // sender is the menu item. Plays the favourite the menu was opened on, as a click on
+            // its button does.
+            Button_Click(contextMenuStrip2.SourceControl, e);
         }
 
         private void removeToolStripMenuItem_Click(object sender, EventArgs e)
