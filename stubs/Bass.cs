@@ -108,7 +108,16 @@ namespace Un4seen.Bass
             stream.Position = 0;
             if (Encoding.ASCII.GetString(id) == "RIFF")
             {
-                return new WaveFileReader(stream).ToSampleProvider();
+                WaveFileReader reader = new WaveFileReader(stream);
+                WaveFormat format = reader.WaveFormat;
+                if (format.Encoding == WaveFormatEncoding.Extensible)
+                {
+                    // The samples' own format tag, PCM or IEEE float, is the first 16 bits of the
+                    // sub-format GUID that the fmt chunk's extra bytes hold at offset 6.
+                    format = WaveFormat.CreateCustomFormat((WaveFormatEncoding)BitConverter.ToUInt16(((WaveFormatExtraData)format).ExtraData, 6), format.SampleRate, format.Channels, format.AverageBytesPerSecond, format.BlockAlign, format.BitsPerSample);
+                    return new RawSourceWaveStream(reader, format).ToSampleProvider();
+                }
+                return reader.ToSampleProvider();
             }
             return new Mp3Source(new MpegFile(stream));
         }

@@ -88,8 +88,15 @@ namespace MLP_Soundboard_1_5.Tests
         [Fact]
         public void Add_Soundfile_copies_clips_and_writes_their_16_kHz_mono_copies()
         {
+            // A 24-bit WAV written as WAVE_FORMAT_EXTENSIBLE, as editors write them, and an MPEG-2
+            // MP3 at 22.05 kHz.
             string wav = Path.Combine(Path.GetTempPath(), "stereo_tone.wav");
-            WaveFileWriter.CreateWaveFile16(wav, new SignalGenerator(44100, 2) { Frequency = 440, Gain = 0.5 }.Take(TimeSpan.FromSeconds(1)));
+            float[] tone = new float[88200];
+            new SignalGenerator(44100, 2) { Frequency = 440, Gain = 0.5 }.Read(tone, 0, tone.Length);
+            using (WaveFileWriter writer = new WaveFileWriter(wav, new WaveFormatExtensible(44100, 24, 2)))
+            {
+                writer.WriteSamples(tone, 0, tone.Length);
+            }
             Start();
 
             Import(wav, Data.Replace('\\', '/') + "my_clip.mp3");
