@@ -90,6 +90,7 @@ namespace MLP_Soundboard_1_5
         {
             // loadOptions marks to the options form that its combo boxes are being set from file.
             opt.loadOptions = true;
+            int volume = trackBar1.Value;
             using (StreamReader sr = new StreamReader(Application.StartupPath + "\\options.opt"))
             {
                 string line;
@@ -154,12 +155,14 @@ namespace MLP_Soundboard_1_5
                     if (line.Contains("volume"))
                     {
                         // volume must fit Int16 and the track bar range of 0 to 100, or the
-                        // assignment throws.
-                        trackBar1.Value = (int)Convert.ToInt16(line.Split(';').Last());
+                        // assignment below throws. The bar is set once the file is closed, since
+                        // its change handler rewrites the file.
+                        volume = (int)Convert.ToInt16(line.Split(';').Last());
                     }
 
                 }
             }
+            trackBar1.Value = volume;
             opt.loadOptions = false;
         }
 
@@ -573,8 +576,8 @@ namespace MLP_Soundboard_1_5
 
         /// <summary>
         /// Reads the ID3v2 COMM frame as comma-separated tags and TALB as the episode. It adds one
-        /// filter checkbox per new value, keyed by the text with spaces removed. A file with frames
-        /// but no COMM or TALB throws here.
+        /// filter checkbox per new value, keyed by the text with spaces removed. A frame the file
+        /// lacks adds nothing.
         /// </summary>
         private string ButtonTag(string file_name)
         {
@@ -583,11 +586,8 @@ namespace MLP_Soundboard_1_5
 
             if (id3v2Tag.Frames.Count != 0)
             {
-                // The ToString result is discarded. The line only fails early when COMM is absent.
-                id3v2Tag.Frames["COMM"].ToString();
-
                 TextFrame tf = id3v2Tag.Frames["COMM"] as TextFrame;
-                string[] tag = tf.Text.Split(',');
+                string[] tag = tf == null ? new string[0] : tf.Text.Split(',');
                 foreach (string t in tag)
                 {
                     CheckBox chx = new CheckBox();
@@ -608,15 +608,18 @@ namespace MLP_Soundboard_1_5
                 }
 
                 tf = id3v2Tag.Frames["TALB"] as TextFrame;
-                tags = tags + tf.Text.ToString() + ";";
-
-                if (!flowLayoutPanel3.Controls.ContainsKey(tf.Text.Replace(" ", "")))
+                if (tf != null)
                 {
-                    CheckBox chx = new CheckBox();
-                    chx.Text = tf.Text;
-                    chx.Name = tf.Text.Replace(" ", "");
-                    chx.CheckedChanged += new System.EventHandler(this.chx_Change);
-                    flowLayoutPanel3.Controls.Add(chx);
+                    tags = tags + tf.Text.ToString() + ";";
+
+                    if (!flowLayoutPanel3.Controls.ContainsKey(tf.Text.Replace(" ", "")))
+                    {
+                        CheckBox chx = new CheckBox();
+                        chx.Text = tf.Text;
+                        chx.Name = tf.Text.Replace(" ", "");
+                        chx.CheckedChanged += new System.EventHandler(this.chx_Change);
+                        flowLayoutPanel3.Controls.Add(chx);
+                    }
                 }
 
             }
@@ -1138,10 +1141,8 @@ namespace MLP_Soundboard_1_5
 
                     if (id3v2Tag.Frames.Count != 0)
                     {
-                        id3v2Tag.Frames["COMM"].ToString();
-
                         TextFrame tf = id3v2Tag.Frames["COMM"] as TextFrame;
-                        string[] tag = tf.Text.Split(',');
+                        string[] tag = tf == null ? new string[0] : tf.Text.Split(',');
                         foreach (string t in tag)
                         {
                             CheckBox chx = new CheckBox();
@@ -1163,7 +1164,14 @@ namespace MLP_Soundboard_1_5
             // The state is copied into fields because the worker thread cannot touch the CheckBox.
             // A later change can overwrite the fields before Filter2 runs, so Filter2 sees only
             // the latest values.
-            chx_sender = ((CheckBox)sender).Parent.ToString();
+            // The unchecks that Filter2 makes while reset_change is set belong to its own pass,
+            // which counts them, so they queue no pass of their own.
+            if (reset_change)
+            {
+                return;
+            }
+
+            chx_sender = ((CheckBox)sender).Parent.Name;
             chx_checked = ((CheckBox)sender).Checked;
             chx_text = ((CheckBox)sender).Text.ToString();
 
@@ -1186,9 +1194,8 @@ namespace MLP_Soundboard_1_5
 
             if (!reset_change)
             {
-                // The sender is compared with Parent.ToString(), which is the panel's type name
-                // plus its description, not its Name. Any change to how the parent is reported
-                // changes which branch runs here.
+                // The sender is the Name of the box's panel. A box of one panel clears the checked
+                // boxes of the other, and each box cleared lowers zaehler.
                 if (sender == "flowLayoutPanel3")
                 {
                     reset_change = true;
@@ -1197,6 +1204,7 @@ namespace MLP_Soundboard_1_5
                         if (cbx.Checked == true)
                         {
                             cbx.Checked = false;
+                            zaehler--;
                         }
                     }
                 }
@@ -1213,6 +1221,7 @@ namespace MLP_Soundboard_1_5
                         if (cbx.Checked == true)
                         {
                             cbx.Checked = false;
+                            zaehler--;
                         }
                     }
                 }

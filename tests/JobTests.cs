@@ -126,21 +126,30 @@ namespace MLP_Soundboard_1_5.Tests
             Start();
             Find<Button>("show_filter").PerformClick();
             Button one = Clip("misc_panel", "Misc: Tagged one"), two = Clip("misc_panel", "Misc: Tagged two"), placeholder = Clip("misc_panel", "Misc: Placeholder");
-            Assert.Equal(new[] { "Episode 1", "Episode 2" }, Find<FlowLayoutPanel>("flowLayoutPanel3").Controls.Cast<Control>().Select(c => c.Text).OrderBy(t => t));
-            Assert.Equal(new[] { "alpha", "beta", "gamma" }, Find<FlowLayoutPanel>("flowLayoutPanel4").Controls.Cast<Control>().Select(c => c.Text).OrderBy(t => t));
+            // Clip three has only an episode, clip four only tags.
+            Assert.Equal(new[] { "Episode 1", "Episode 2", "Episode 3" }, Find<FlowLayoutPanel>("flowLayoutPanel3").Controls.Cast<Control>().Select(c => c.Text).OrderBy(t => t));
+            Assert.Equal(new[] { "alpha", "beta", "delta", "gamma" }, Find<FlowLayoutPanel>("flowLayoutPanel4").Controls.Cast<Control>().Select(c => c.Text).OrderBy(t => t));
 
             Find<CheckBox>("Episode1").Checked = true;
             Pump();
             Assert.True(one.Visible);
             Assert.False(two.Visible || placeholder.Visible);
+
+            // A tag box clears the episode boxes, and the other way round.
             Find<CheckBox>("gamma").Checked = true;
             Pump();
-            Assert.True(one.Visible && two.Visible);
-            Assert.False(placeholder.Visible);
-            Find<CheckBox>("gamma").Checked = false;
+            Assert.False(Find<CheckBox>("Episode1").Checked);
+            Assert.True(two.Visible);
+            Assert.False(one.Visible || placeholder.Visible);
+            Find<CheckBox>("alpha").Checked = true;
             Pump();
-            Assert.False(two.Visible);
-            Find<CheckBox>("Episode1").Checked = false;
+            Assert.True(one.Visible && two.Visible);
+            Find<CheckBox>("Episode2").Checked = true;
+            Pump();
+            Assert.False(Find<CheckBox>("alpha").Checked || Find<CheckBox>("gamma").Checked);
+            Assert.True(two.Visible);
+            Assert.False(one.Visible || placeholder.Visible);
+            Find<CheckBox>("Episode2").Checked = false;
             Pump();
             Assert.True(one.Visible && two.Visible && placeholder.Visible);
         }
