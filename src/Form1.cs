@@ -677,8 +677,8 @@ namespace MLP_Soundboard_1_5
             stream1 = 0;
             stream2 = 0;
 
-            // Name is the bare file name when the file was added in this run, and \Custom\ and
-            // the file name after a restart. Only the file name is joined to the Custom folder.
+            // Name is \Custom\ and the file name, as Button_Click reads it. Only the file name is
+            // joined to the Custom folder.
             string name_mp3 = contextMenuStrip1.SourceControl.Name.Split('\\').Last();
             File.Delete(Application.StartupPath + "\\MyLittlePony_Soundfiles\\Custom\\" + name_mp3);
             File.Delete(Application.StartupPath + "\\Skype_Soundfiles\\Custom\\" + name_mp3.Replace(".mp3", ".wav"));
@@ -1006,8 +1006,9 @@ namespace MLP_Soundboard_1_5
                 {
                     //Button
                     Button btn = new Button();
-                    btn.Name = name;
-                    if (pfads.Last().Contains(".wav"))
+                    // The path under the sound root, as the buttons built at startup carry it.
+                    btn.Name = "\\Custom\\" + name;
+                    if (name.Contains(".wav"))
                     {
                         btn.Text = name.Replace("_", " ").Replace(".wav", "");
                     }
@@ -1067,6 +1068,7 @@ namespace MLP_Soundboard_1_5
                     f5.button2.Enabled = true;
                     i++;
                     Bass.BASS_StreamFree(stream2);
+                    Bass.BASS_StreamFree(out_stream);
                 }
 
                 
@@ -1553,8 +1555,9 @@ namespace MLP_Soundboard_1_5
                 {
                     //Button
                     Button btn = new Button();
-                    btn.Name = name;
-                    if (pfads.Last().Contains(".wav"))
+                    // The path under the sound root, as the buttons built at startup carry it.
+                    btn.Name = "\\Custom\\" + name;
+                    if (name.Contains(".wav"))
                     {
                         btn.Text = name.Replace("_", " ").Replace(".wav", "");
                     }
@@ -1591,11 +1594,8 @@ namespace MLP_Soundboard_1_5
                     f5.Show();
                     f5.label1.Text = i + "//" + length;
 
-                    // Converter_Worker marshals Converter back to the UI thread through Invoke.
-                    // The lines below run without waiting for it, so stream2 can be freed before
-                    // the decode finishes.
-                    Thread converter = new Thread(new ThreadStart(Converter_Worker));
-                    converter.Start();
+                    // Converter runs the decode here, so it ends before stream2 is freed below.
+                    Converter();
                     
                     f5.progressBar1.Value = f5.progressBar1.Maximum;
                     f5.label1.Text = "Do you want to restart, so that the soundfiles are avaible?";
@@ -1604,6 +1604,7 @@ namespace MLP_Soundboard_1_5
 
                     i++;
                     Bass.BASS_StreamFree(stream2);
+                    Bass.BASS_StreamFree(mixer);
                 }
 
             }

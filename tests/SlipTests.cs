@@ -103,9 +103,13 @@ namespace MLP_Soundboard_1_5.Tests
 
             Assert.True(File.Exists(Sounds + "Custom\\stereo_tone.wav"));
             Assert.True(File.Exists(Sounds + "Custom\\my_clip.mp3"));
-            Assert.Equal(new[] { "my_clip.mp3", "stereo_tone.wav" }, Find<FlowLayoutPanel>("custom_panel").Controls.Cast<Control>().Select(c => c.Name).OrderBy(n => n));
+            Assert.Equal(new[] { "\\Custom\\my_clip.mp3", "\\Custom\\stereo_tone.wav" }, Find<FlowLayoutPanel>("custom_panel").Controls.Cast<Control>().Select(c => c.Name).OrderBy(n => n));
             AssertCallCopy("stereo_tone.wav", 1.0, 0.35);
             AssertCallCopy("my_clip.wav", 0.5, 0.35);
+            Clip("custom_panel", "my clip").PerformClick();
+            Pump(100);
+            Assert.Empty(messages);
+            Assert.EndsWith("MyLittlePony_Soundfiles\\Custom\\my_clip.mp3 volume 1", Lines().Last());
 
             Import(wav);
             Assert.Equal(2, Find<FlowLayoutPanel>("custom_panel").Controls.Count);
