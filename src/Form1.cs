@@ -707,9 +707,8 @@ namespace MLP_Soundboard_1_5
                         addFav = false;
                         sw.WriteLine(line);
 
-                        // str2 is a field set only when a line has a shortcut. Lines without one
-                        // keep the previous value, so the duplicate check below compares only
-                        // shortcut lines once the suffix is removed.
+                        // str2 is the line, with its shortcut suffix removed when it has one.
+                        str2 = line;
                         if (line.Contains("(F1)"))
                         {
                             str2 = line.Replace(" (F1)", "");
@@ -833,10 +832,9 @@ namespace MLP_Soundboard_1_5
 
         private void contextMenuStrip2_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // This compares object references, not text. It is true only when Tag holds the same
-            // interned literal set by this class. Tags built by concatenation in
-            // CreateButtonOnStartUp do not match.
-            if (contextMenuStrip2.SourceControl.Tag == "shortcut_enabled")
+            // The text is searched, since CreateButtonOnStartUp appends " shortcut_enabled" to the
+            // clip's tags. A favourite added in this run has no Tag.
+            if (Convert.ToString(contextMenuStrip2.SourceControl.Tag).Contains("shortcut_enabled"))
             {
                 toolStripMenuItem3.Enabled = true;
             }
@@ -1712,10 +1710,9 @@ namespace MLP_Soundboard_1_5
                     while ((line = sr.ReadLine()) != null)
                     {
 
-                        // Contains("F1") is also true for lines holding "(F10)" to "(F12)", and
-                        // every matching line plays in turn. Only the last one started keeps
-                        // sounding.
-                        if (line.Contains(kc.ConvertToString(e.KeyCode)))
+                        // The key is matched with its brackets, "(F1)", so that F1 does not also
+                        // match the lines holding "(F10)" to "(F12)".
+                        if (line.Contains("(" + kc.ConvertToString(e.KeyCode) + ")"))
                         {
                             string[] val = line.Split(';');
                             string path = StartUpPath + "\\MyLittlePony_Soundfiles" + val[1];

@@ -48,7 +48,8 @@ namespace MLP_Soundboard_1_5.Tests
         [Fact]
         public void A_shortcut_key_plays_its_favourite_until_it_is_removed()
         {
-            File.WriteAllText(Root + "\\favourites.fav", "Spike: Hi;\\Spike\\#spike_placeholder.wav\n");
+            const string Applejack = "Applejack: Hey (F10);\\Applejack\\#applejack_placeholder.wav";
+            File.WriteAllText(Root + "\\favourites.fav", "Spike: Hi;\\Spike\\#spike_placeholder.wav\n" + Applejack + "\n");
             Start();
             Button favourite = Clip("fav_panel", "Spike");
 
@@ -58,19 +59,21 @@ namespace MLP_Soundboard_1_5.Tests
 
             WhenDialog(dialog =>
             {
-                ((shortcut)dialog).listBox1.SelectedItem = "F2";
+                ((shortcut)dialog).listBox1.SelectedItem = "F1";
                 dialog.Controls.OfType<Button>().Single().PerformClick();
             });
             ContextClick(form.contextMenuStrip2, favourite, "Shortcut");
-            Assert.Equal("Spike: Hi (F2)", favourite.Text);
-            Assert.Equal("Spike: Hi (F2);\\Spike\\#spike_placeholder.wav", File.ReadAllText(Root + "\\favourites.fav").Trim());
+            Assert.Equal("Spike: Hi (F1)", favourite.Text);
+            Assert.Equal(new[] { "Spike: Hi (F1);\\Spike\\#spike_placeholder.wav", Applejack }, File.ReadAllLines(Root + "\\favourites.fav"));
 
-            Press(Keys.F2);
+            // F1 plays its favourite alone, not the one bound to F10.
+            Press(Keys.F1);
             Assert.Contains(Lines(), l => l.StartsWith("BASS play ") && l.EndsWith("Spike\\#spike_placeholder.wav volume 1"));
+            Assert.DoesNotContain(Lines(), l => l.Contains("applejack"));
 
             ContextClick(form.contextMenuStrip2, favourite, "Remove Shortcut");
             Assert.Equal("Spike: Hi", favourite.Text);
-            Assert.Equal("Spike: Hi;\\Spike\\#spike_placeholder.wav", File.ReadAllText(Root + "\\favourites.fav").Trim());
+            Assert.Equal(new[] { "Spike: Hi;\\Spike\\#spike_placeholder.wav", Applejack }, File.ReadAllLines(Root + "\\favourites.fav"));
         }
     }
 }
