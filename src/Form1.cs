@@ -293,12 +293,10 @@ namespace MLP_Soundboard_1_5
         private void PlayRandomSound()
         {
 
-            // random.Next(0, 10) yields 0 to 9, so this assumes at least ten folders under
-            // MyLittlePony_Soundfiles and that their order puts the wanted ones in that range.
-            // Directory.GetDirectories does not promise an order.
+            // Any folder under MyLittlePony_Soundfiles can be picked.
             Random random = new Random();
-            int a = random.Next(0, 10);
             string[] Directories = Directory.GetDirectories(Application.StartupPath + "\\MyLittlePony_Soundfiles\\");
+            int a = random.Next(0, Directories.Length);
 
             // A pick that lands on Favourites or Custom plays nothing. The user has to trigger
             // Random again.
@@ -308,13 +306,15 @@ namespace MLP_Soundboard_1_5
                 {
                     string[] files = Directory.GetFiles(Directories[a]);
                     int anzahl = files.Length;
-                    // Next(0, anzahl) gives 0 to anzahl-1. An empty folder gives anzahl 0, Next
-                    // returns 0, and files[0] throws.
+                    // Next(0, anzahl) gives 0 to anzahl-1. An empty folder plays nothing.
                     int b = random.Next(0, anzahl);
 
                     // The call path is built by swapping the extension to .wav and the root folder
                     // to Skype_Soundfiles, matching where the converter writes its output.
-                    PlaySoundfile(files[b], files[b].Replace(".mp3", ".wav").Replace("MyLittlePony_Soundfiles", "Skype_Soundfiles"));
+                    if (anzahl > 0)
+                    {
+                        PlaySoundfile(files[b], files[b].Replace(".mp3", ".wav").Replace("MyLittlePony_Soundfiles", "Skype_Soundfiles"));
+                    }
                 }
             }
         }
@@ -327,7 +327,10 @@ namespace MLP_Soundboard_1_5
             string[] files = Directory.GetFiles(Application.StartupPath + "\\MyLittlePony_Soundfiles\\" + charakter);
             int anzahl = files.Length;
             int b = a.Next(0, anzahl);
-            PlaySoundfile(files[b], files[b].Replace(".mp3", ".wav").Replace("MyLittlePony_Soundfiles", "Skype_Soundfiles"));
+            if (anzahl > 0)
+            {
+                PlaySoundfile(files[b], files[b].Replace(".mp3", ".wav").Replace("MyLittlePony_Soundfiles", "Skype_Soundfiles"));
+            }
         }
 
         /// <summary>
