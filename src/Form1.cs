@@ -903,7 +903,8 @@ namespace MLP_Soundboard_1_5
         /// </summary>
         private void toolStripMenuItem3_Click(object sender, EventArgs e)
         {
-            string[] split = (contextMenuStrip2.SourceControl.Text.Split(' '));
+            // A text built from a file name at startup ends in a space, which is trimmed first.
+            string[] split = (contextMenuStrip2.SourceControl.Text.Trim().Split(' '));
             int leng = split.Length;
             int n = 0;
             x = null;
