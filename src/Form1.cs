@@ -1165,9 +1165,6 @@ namespace MLP_Soundboard_1_5
 
         private void chx_Change(object sender, EventArgs e)
         {
-            // The state is copied into fields because the worker thread cannot touch the CheckBox.
-            // A later change can overwrite the fields before Filter2 runs, so Filter2 sees only
-            // the latest values.
             // The unchecks that Filter2 makes while reset_change is set belong to its own pass,
             // which counts them, so they queue no pass of their own.
             if (reset_change)
@@ -1175,6 +1172,9 @@ namespace MLP_Soundboard_1_5
                 return;
             }
 
+            // The state is copied into fields because the worker thread cannot touch the CheckBox.
+            // A later change can overwrite the fields before Filter2 runs, so Filter2 sees only
+            // the latest values.
             chx_sender = ((CheckBox)sender).Parent.Name;
             chx_checked = ((CheckBox)sender).Checked;
             chx_text = ((CheckBox)sender).Text.ToString();
