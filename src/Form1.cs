@@ -1613,11 +1613,6 @@ namespace MLP_Soundboard_1_5
             l = 0;
         }
 
-        private void Converter_Worker()
-        {
-            f5.Invoke(new MethodInvoker(Converter));
-        }
-        
         private void Converter()
         {
             // Uses the stream2, mixer and data fields set by the caller. A second import
