@@ -157,7 +157,7 @@ namespace MLP_Soundboard_1_5
                         // volume must fit Int16 and the track bar range of 0 to 100, or the
                         // assignment below throws. The bar is set once the file is closed, since
                         // its change handler rewrites the file.
-                        volume = (int)Convert.ToInt16(line.Split(';').Last());
+                        volume = Convert.ToInt16(line.Split(';').Last());
                     }
 
                 }
@@ -270,7 +270,7 @@ namespace MLP_Soundboard_1_5
 
             // The track bar runs from 0 to 100 and BASS volume from 0 to 1. A value of 75 gives
             // 0.75.
-            value = (trackBar1.Value);
+            value = trackBar1.Value;
             float Value2 = value / 100f;
 
             // Set before the play call so the clip starts at the current volume. On a failed
@@ -477,8 +477,8 @@ namespace MLP_Soundboard_1_5
                     btn.Width = 75;
                     btn.Click += new System.EventHandler(this.Button_Click);
                     btn.ContextMenuStrip = contextMenuStrip2;
-                    btn.Name = val[1].ToString();
-                    btn.Text = val[0].ToString();
+                    btn.Name = val[1];
+                    btn.Text = val[0];
 
                     // The whole line is searched, so a path containing "(F1)" and so on also
                     // counts as a shortcut.
@@ -613,7 +613,7 @@ namespace MLP_Soundboard_1_5
                 tf = id3v2Tag.Frames["TALB"] as TextFrame;
                 if (tf != null)
                 {
-                    tags = tags + tf.Text.ToString() + ";";
+                    tags = tags + tf.Text + ";";
 
                     if (!flowLayoutPanel3.Controls.ContainsKey(tf.Text.Replace(" ", "")))
                     {
@@ -633,8 +633,8 @@ namespace MLP_Soundboard_1_5
         {
             // Name carries the path under the sound root with a leading backslash. The call copy
             // has the same relative path, always as .wav.
-            string path = StartUpPath + "\\MyLittlePony_Soundfiles" + (((Button)sender).Name).ToString();
-            string path2 = StartUpPath + "\\Skype_Soundfiles" + (((Button)sender).Name).ToString().Replace(".mp3", ".wav");
+            string path = StartUpPath + "\\MyLittlePony_Soundfiles" + ((Button)sender).Name;
+            string path2 = StartUpPath + "\\Skype_Soundfiles" + ((Button)sender).Name.Replace(".mp3", ".wav");
 
             PlaySoundfile(path, path2);
         }
@@ -799,7 +799,7 @@ namespace MLP_Soundboard_1_5
         {
             // RemoveByKey removes the first control with this Name. Two favourites with the same
             // path would lose only one of them.
-            fav_panel.Controls.RemoveByKey(contextMenuStrip2.SourceControl.Name.ToString());
+            fav_panel.Controls.RemoveByKey(contextMenuStrip2.SourceControl.Name);
 
             if (stream1 != 0)
             {
@@ -822,7 +822,7 @@ namespace MLP_Soundboard_1_5
                     {
                         // Lines are matched on the exact "text;path" pair, so the text must still
                         // carry any " (Fn)" suffix that is on the button.
-                        if (line != (contextMenuStrip2.SourceControl.Text.ToString() + ";" + contextMenuStrip2.SourceControl.Name.ToString()))
+                        if (line != (contextMenuStrip2.SourceControl.Text + ";" + contextMenuStrip2.SourceControl.Name))
                         {
                             sw.WriteLine(line);
                         }
@@ -904,7 +904,7 @@ namespace MLP_Soundboard_1_5
         private void toolStripMenuItem3_Click(object sender, EventArgs e)
         {
             // A text built from a file name at startup ends in a space, which is trimmed first.
-            string[] split = (contextMenuStrip2.SourceControl.Text.Trim().Split(' '));
+            string[] split = contextMenuStrip2.SourceControl.Text.Trim().Split(' ');
             int leng = split.Length;
             int n = 0;
             x = null;
@@ -936,9 +936,9 @@ namespace MLP_Soundboard_1_5
                     {
                         // Matched on the current text with its suffix, then rewritten as the
                         // shortened text.
-                        if (line == contextMenuStrip2.SourceControl.Text.ToString() + ";" + contextMenuStrip2.SourceControl.Name.ToString())
+                        if (line == contextMenuStrip2.SourceControl.Text + ";" + contextMenuStrip2.SourceControl.Name)
                         {
-                            sw.WriteLine(x + ";" + contextMenuStrip2.SourceControl.Name.ToString());
+                            sw.WriteLine(x + ";" + contextMenuStrip2.SourceControl.Name);
                         }
                         else
                         {
@@ -1100,7 +1100,7 @@ namespace MLP_Soundboard_1_5
         private void trackBar1_ValueChanged(object sender, EventArgs e)
         {
             // Same 0–100 to 0–1 mapping as in PlaySoundfile, applied to the playing clip at once.
-            value = (trackBar1.Value);
+            value = trackBar1.Value;
             float Value2 = value / 100f;
 
             Bass.BASS_ChannelSetAttribute(stream1, BASSAttribute.BASS_ATTRIB_VOL, Value2);
@@ -1177,7 +1177,7 @@ namespace MLP_Soundboard_1_5
             // the latest values.
             chx_sender = ((CheckBox)sender).Parent.Name;
             chx_checked = ((CheckBox)sender).Checked;
-            chx_text = ((CheckBox)sender).Text.ToString();
+            chx_text = ((CheckBox)sender).Text;
 
             // A new thread is started only to marshal straight back through Invoke. The filter
             // work itself still runs on the UI thread, after the CheckedChanged event returns.
