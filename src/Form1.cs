@@ -319,7 +319,7 @@ namespace MLP_Soundboard_1_5
             }
         }
 
-                private void PlayRandomSound(string charakter)
+        private void PlayRandomSound(string charakter)
         {
             // A new Random is made on every call and seeded from the clock, so two hotkey presses
             // in quick succession can pick the same clip.
@@ -1272,18 +1272,16 @@ namespace MLP_Soundboard_1_5
                         {
                             foreach (Control control in panel.Controls)
                             {
+                                control.Hide();
+                                if (control.Tag != null)
                                 {
-                                    control.Hide();
-                                    if (control.Tag != null)
+                                    if (control.Tag.ToString().Contains(text))
                                     {
-                                        if (control.Tag.ToString().Contains(text))
+                                        if (!control.Visible)
                                         {
-                                            if (!control.Visible)
-                                            {
-                                                control.Show();
-                                            }
-
+                                            control.Show();
                                         }
+
                                     }
                                 }
                             }
