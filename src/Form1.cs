@@ -17,14 +17,14 @@ namespace MLP_Soundboard_1_5
 
         public string path, path2;
         string StartUpPath = Application.StartupPath;
-        string x;
+        string text_without_shortcut;
         string s, save, text;
         public string s2;
         bool copy, open;
         private int stream1, stream2;
         float value;
 
-        Converter f5 = new Converter();
+        Converter converter = new Converter();
 
         options opt = new options();
 
@@ -34,13 +34,13 @@ namespace MLP_Soundboard_1_5
 
         bool copy_fav;
 
-        string str2;
+        string line_without_shortcut;
 
         int zaehler;
 
         bool reset_change;
 
-        string chx_sender;
+        string chx_panel;
         bool chx_checked;
         string chx_text;
 
@@ -225,24 +225,24 @@ namespace MLP_Soundboard_1_5
         public void OurAttachmentStatus(TAttachmentStatus status)
         {
             toolStripStatusLabel1.Text = status.ToString();
-            string sender = toolStripStatusLabel1.Text;
+            string status_name = toolStripStatusLabel1.Text;
 
-            if (sender.Contains("apiAttachSuccess"))
+            if (status_name.Contains("apiAttachSuccess"))
             {
                 toolStripStatusLabel1.Text = "Connection sucessfull";
             }
 
-            if (sender.Contains("apiAttachRefused"))
+            if (status_name.Contains("apiAttachRefused"))
             {
                 toolStripStatusLabel1.Text = "Connection refused";
             }
 
-            if (sender.Contains("apiAttachNotAvailable"))
+            if (status_name.Contains("apiAttachNotAvailable"))
             {
                 toolStripStatusLabel1.Text = "Connection not available";
             }
 
-            if (sender.Contains("apiAttachPendingAuthorization"))
+            if (status_name.Contains("apiAttachPendingAuthorization"))
             {
                 toolStripStatusLabel1.Text = "Waiting for Authorization";
             }
@@ -323,10 +323,10 @@ namespace MLP_Soundboard_1_5
         {
             // A new Random is made on every call and seeded from the clock, so two hotkey presses
             // in quick succession can pick the same clip.
-            Random a = new Random();
+            Random random = new Random();
             string[] files = Directory.GetFiles(Application.StartupPath + "\\MyLittlePony_Soundfiles\\" + charakter);
             int anzahl = files.Length;
-            int b = a.Next(0, anzahl);
+            int b = random.Next(0, anzahl);
             if (anzahl > 0)
             {
                 PlaySoundfile(files[b], files[b].Replace(".mp3", ".wav").Replace("MyLittlePony_Soundfiles", "Skype_Soundfiles"));
@@ -682,9 +682,9 @@ namespace MLP_Soundboard_1_5
 
             // Name is \Custom\ and the file name, as Button_Click reads it. Only the file name is
             // joined to the Custom folder.
-            string name_mp3 = contextMenuStrip1.SourceControl.Name.Split('\\').Last();
-            File.Delete(Application.StartupPath + "\\MyLittlePony_Soundfiles\\Custom\\" + name_mp3);
-            File.Delete(Application.StartupPath + "\\Skype_Soundfiles\\Custom\\" + name_mp3.Replace(".mp3", ".wav"));
+            string file_name = contextMenuStrip1.SourceControl.Name.Split('\\').Last();
+            File.Delete(Application.StartupPath + "\\MyLittlePony_Soundfiles\\Custom\\" + file_name);
+            File.Delete(Application.StartupPath + "\\Skype_Soundfiles\\Custom\\" + file_name.Replace(".mp3", ".wav"));
             custom_panel.Controls.RemoveByKey(contextMenuStrip1.SourceControl.Name);
         }
 
@@ -710,58 +710,58 @@ namespace MLP_Soundboard_1_5
                         addFav = false;
                         sw.WriteLine(line);
 
-                        // str2 is the line, with its shortcut suffix removed when it has one.
-                        str2 = line;
+                        // The line, with its shortcut suffix removed when it has one.
+                        line_without_shortcut = line;
                         if (line.Contains("(F1)"))
                         {
-                            str2 = line.Replace(" (F1)", "");
+                            line_without_shortcut = line.Replace(" (F1)", "");
                         }
                         else if (line.Contains("(F2)"))
                         {
-                            str2 = line.Replace(" (F2)", "");
+                            line_without_shortcut = line.Replace(" (F2)", "");
                         }
                         else if (line.Contains("(F3)"))
                         {
-                            str2 = line.Replace(" (F3)", "");
+                            line_without_shortcut = line.Replace(" (F3)", "");
                         }
                         else if (line.Contains("(F4)"))
                         {
-                            str2 = line.Replace(" (F4)", "");
+                            line_without_shortcut = line.Replace(" (F4)", "");
                         }
                         else if (line.Contains("(F5)"))
                         {
-                            str2 = line.Replace(" (F5)", "");
+                            line_without_shortcut = line.Replace(" (F5)", "");
                         }
                         else if (line.Contains("(F6)"))
                         {
-                            str2 = line.Replace(" (F6)", "");
+                            line_without_shortcut = line.Replace(" (F6)", "");
                         }
                         else if (line.Contains("(F7)"))
                         {
-                            str2 = line.Replace(" (F7)", "");
+                            line_without_shortcut = line.Replace(" (F7)", "");
                         }
                         else if (line.Contains("(F8)"))
                         {
-                            str2 = line.Replace(" (F8)", "");
+                            line_without_shortcut = line.Replace(" (F8)", "");
                         }
                         else if (line.Contains("(F9)"))
                         {
-                            str2 = line.Replace(" (F9)", "");
+                            line_without_shortcut = line.Replace(" (F9)", "");
                         }
                         else if (line.Contains("(F10)"))
                         {
-                            str2 = line.Replace(" (F10)", "");
+                            line_without_shortcut = line.Replace(" (F10)", "");
                         }
                         else if (line.Contains("(F11)"))
                         {
-                            str2 = line.Replace(" (F11)", "");
+                            line_without_shortcut = line.Replace(" (F11)", "");
                         }
                         else if (line.Contains("(F12)"))
                         {
-                            str2 = line.Replace(" (F12)", "");
+                            line_without_shortcut = line.Replace(" (F12)", "");
                         }
 
-                        if (str2 == (contextMenuStrip1.SourceControl.Text + ";" + contextMenuStrip1.SourceControl.Name))
+                        if (line_without_shortcut == (contextMenuStrip1.SourceControl.Text + ";" + contextMenuStrip1.SourceControl.Name))
                         {
                             addCheck = true;
                         }
@@ -907,7 +907,7 @@ namespace MLP_Soundboard_1_5
             string[] split = contextMenuStrip2.SourceControl.Text.Trim().Split(' ');
             int leng = split.Length;
             int n = 0;
-            x = null;
+            text_without_shortcut = null;
 
             foreach (string s in split)
             {
@@ -916,11 +916,11 @@ namespace MLP_Soundboard_1_5
                 {
                     if (n == leng - 2)
                     {
-                        x += s;
+                        text_without_shortcut += s;
                     }
                     else
                     {
-                        x = x + s + " ";
+                        text_without_shortcut = text_without_shortcut + s + " ";
                     }
                 }
 
@@ -938,7 +938,7 @@ namespace MLP_Soundboard_1_5
                         // shortened text.
                         if (line == contextMenuStrip2.SourceControl.Text + ";" + contextMenuStrip2.SourceControl.Name)
                         {
-                            sw.WriteLine(x + ";" + contextMenuStrip2.SourceControl.Name);
+                            sw.WriteLine(text_without_shortcut + ";" + contextMenuStrip2.SourceControl.Name);
                         }
                         else
                         {
@@ -948,7 +948,7 @@ namespace MLP_Soundboard_1_5
                 }
             }
 
-            contextMenuStrip2.SourceControl.Text = x;
+            contextMenuStrip2.SourceControl.Text = text_without_shortcut;
             contextMenuStrip2.SourceControl.Tag = "";
             File.Delete(Application.StartupPath + "\\favourites.fav");
             File.Move(Application.StartupPath + "\\temp.fav", Application.StartupPath + "\\favourites.fav");
@@ -1049,25 +1049,25 @@ namespace MLP_Soundboard_1_5
                     short[] data = new short[32768];
 
                     //Processbar
-                    f5.progressBar1.Value = 0;
-                    f5.Show();
-                    f5.label1.Text = i + "//" + length;
+                    converter.progressBar1.Value = 0;
+                    converter.Show();
+                    converter.label1.Text = i + "//" + length;
                     // Data is pulled from the mixer until the source stream ends. Each pull drives
                     // the encoder. AUTOFREE closes the encoder when the mixer is freed.
                     while (Bass.BASS_ChannelIsActive(stream2) == BASSActive.BASS_ACTIVE_PLAYING)
                     {
                         // Maximum is derived from the negated stream handle. The value grows by 10
                         // per block and can exceed Maximum, which ProgressBar rejects.
-                        f5.progressBar1.Maximum = stream2 * -1;
-                        f5.progressBar1.Value = f5.progressBar1.Value + 10;
+                        converter.progressBar1.Maximum = stream2 * -1;
+                        converter.progressBar1.Value = converter.progressBar1.Value + 10;
                         Bass.BASS_ChannelGetData(out_stream, data, 32768);
 
                     }
 
-                    f5.progressBar1.Value = f5.progressBar1.Maximum;
-                    f5.label1.Text = "Do you want to restart, so that the soundfiles are avaible?";
-                    f5.button1.Enabled = true;
-                    f5.button2.Enabled = true;
+                    converter.progressBar1.Value = converter.progressBar1.Maximum;
+                    converter.label1.Text = "Do you want to restart, so that the soundfiles are avaible?";
+                    converter.button1.Enabled = true;
+                    converter.button2.Enabled = true;
                     i++;
                     Bass.BASS_StreamFree(stream2);
                     Bass.BASS_StreamFree(out_stream);
@@ -1175,7 +1175,7 @@ namespace MLP_Soundboard_1_5
             // The state is copied into fields because the worker thread cannot touch the CheckBox.
             // A later change can overwrite the fields before Filter2 runs, so Filter2 sees only
             // the latest values.
-            chx_sender = ((CheckBox)sender).Parent.Name;
+            chx_panel = ((CheckBox)sender).Parent.Name;
             chx_checked = ((CheckBox)sender).Checked;
             chx_text = ((CheckBox)sender).Text;
 
@@ -1192,15 +1192,15 @@ namespace MLP_Soundboard_1_5
 
         private void Filter2()
         {
-            string sender = chx_sender;
+            string panel_name = chx_panel;
             bool Checked = chx_checked;
             string text = chx_text;
 
             if (!reset_change)
             {
-                // The sender is the Name of the box's panel. A box of one panel clears the checked
+                // panel_name is the Name of the box's panel. A box of one panel clears the checked
                 // boxes of the other, and each box cleared lowers zaehler.
-                if (sender == "flowLayoutPanel3")
+                if (panel_name == "flowLayoutPanel3")
                 {
                     reset_change = true;
                     foreach (CheckBox cbx in flowLayoutPanel4.Controls)
@@ -1217,7 +1217,7 @@ namespace MLP_Soundboard_1_5
 
             if (!reset_change)
             {
-                if (sender == "flowLayoutPanel4")
+                if (panel_name == "flowLayoutPanel4")
                 {
                     reset_change = true;
                     foreach (CheckBox cbx in flowLayoutPanel3.Controls)
@@ -1590,17 +1590,17 @@ namespace MLP_Soundboard_1_5
                     data = new short[32768];
 
                     //Processbar
-                    f5.progressBar1.Value = 0;
-                    f5.Show();
-                    f5.label1.Text = i + "//" + length;
+                    converter.progressBar1.Value = 0;
+                    converter.Show();
+                    converter.label1.Text = i + "//" + length;
 
                     // Converter runs the decode here, so it ends before stream2 is freed below.
                     Converter();
                     
-                    f5.progressBar1.Value = f5.progressBar1.Maximum;
-                    f5.label1.Text = "Do you want to restart, so that the soundfiles are avaible?";
-                    f5.button1.Enabled = true;
-                    f5.button2.Enabled = true;
+                    converter.progressBar1.Value = converter.progressBar1.Maximum;
+                    converter.label1.Text = "Do you want to restart, so that the soundfiles are avaible?";
+                    converter.button1.Enabled = true;
+                    converter.button2.Enabled = true;
 
                     i++;
                     Bass.BASS_StreamFree(stream2);
@@ -1617,8 +1617,8 @@ namespace MLP_Soundboard_1_5
             // overwrites them.
             while (Bass.BASS_ChannelIsActive(stream2) == BASSActive.BASS_ACTIVE_PLAYING)
             {
-                f5.progressBar1.Maximum = stream2 * -1;
-                f5.progressBar1.Value = f5.progressBar1.Value + 10;
+                converter.progressBar1.Maximum = stream2 * -1;
+                converter.progressBar1.Value = converter.progressBar1.Value + 10;
                 Bass.BASS_ChannelGetData(mixer, data, 32768);
                 
             }
